@@ -33,6 +33,11 @@ namespace CymeFen
             this.tmsBoundRD = new System.Windows.Forms.ToolStripMenuItem();
             this.ntiNote = new System.Windows.Forms.NotifyIcon(this.components);
             this.cmsNote = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.tmsCopy = new System.Windows.Forms.ToolStripMenuItem();
+            this.tmsCut = new System.Windows.Forms.ToolStripMenuItem();
+            this.tmsPaste = new System.Windows.Forms.ToolStripMenuItem();
+            this.tmsSave = new System.Windows.Forms.ToolStripMenuItem();
+            this.tmsLoad = new System.Windows.Forms.ToolStripMenuItem();
             this.tmsSkin = new System.Windows.Forms.ToolStripMenuItem();
             this.前景LogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.最爱萝卜ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -128,6 +133,11 @@ namespace CymeFen
             // 
             this.cmsNote.BackColor = System.Drawing.SystemColors.HighlightText;
             this.cmsNote.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tmsCopy,
+            this.tmsCut,
+            this.tmsPaste,
+            this.tmsSave,
+            this.tmsLoad,
             this.tmsSkin,
             this.tmsOpa,
             this.tmsSet,
@@ -149,6 +159,41 @@ namespace CymeFen
             this.cmsNote.ShowCheckMargin = true;
             this.cmsNote.ShowImageMargin = false;
             this.cmsNote.Size = new System.Drawing.Size(153, 320);
+            // 
+            // tmsCopy
+            // 
+            this.tmsCopy.Name = "tmsCopy";
+            this.tmsCopy.Size = new System.Drawing.Size(152, 22);
+            this.tmsCopy.Text = "复制";
+            this.tmsCopy.Click += new System.EventHandler(this.tmsCopy_Click);
+            // 
+            // tmsCut
+            // 
+            this.tmsCut.Name = "tmsCut";
+            this.tmsCut.Size = new System.Drawing.Size(152, 22);
+            this.tmsCut.Text = "剪切";
+            this.tmsCut.Click += new System.EventHandler(this.tmsCut_Click);
+            // 
+            // tmsPaste
+            // 
+            this.tmsPaste.Name = "tmsPaste";
+            this.tmsPaste.Size = new System.Drawing.Size(152, 22);
+            this.tmsPaste.Text = "粘贴";
+            this.tmsPaste.Click += new System.EventHandler(this.tmsPaste_Click);
+            // 
+            // tmsSave
+            // 
+            this.tmsSave.Name = "tmsSave";
+            this.tmsSave.Size = new System.Drawing.Size(152, 22);
+            this.tmsSave.Text = "导出文本";
+            this.tmsSave.Click += new System.EventHandler(this.tmsSave_Click);
+            // 
+            // tmsLoad
+            // 
+            this.tmsLoad.Name = "tmsLoad";
+            this.tmsLoad.Size = new System.Drawing.Size(152, 22);
+            this.tmsLoad.Text = "导入文本";
+            this.tmsLoad.Click += new System.EventHandler(this.tmsLoad_Click);
             // 
             // tmsSkin
             // 

@@ -86,6 +86,11 @@ namespace CymeFen
         private ToolStripMenuItem 小青蛙ToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator4;
         private ToolStripMenuItem 定时关机ToolStripMenuItem;
+        private ToolStripMenuItem tmsCopy;
+        private ToolStripMenuItem tmsCut;
+        private ToolStripMenuItem tmsPaste;
+        private ToolStripMenuItem tmsSave;
+        private ToolStripMenuItem tmsLoad;
         /// <summary>
         /// Set only by a left-button press on the form itself. Dragging is the only way to move the
         /// note, since it has no border.
@@ -672,6 +677,9 @@ namespace CymeFen
                 asd.SetParam(shType.shEdit, GLB.ad.m_Ala1);
                 asd.ShowDlg();
             }
+            GLB.ad.Sort();
+            GLB.ad.GetNextPT();
+            ShowAlarms();
         }
 
         private void alarm2_Click(object sender, EventArgs e)
@@ -687,6 +695,9 @@ namespace CymeFen
                 asd.SetParam(shType.shEdit, GLB.ad.m_Ala2);
                 asd.ShowDlg();
             }
+            GLB.ad.Sort();
+            GLB.ad.GetNextPT();
+            ShowAlarms();
         }
         private string GetHelpText(ala_st data)
         {
