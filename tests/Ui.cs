@@ -44,6 +44,7 @@ namespace CymeFen.Tests
                 try
                 {
                     Properties.Settings.Default.Reset();
+                    Properties.Settings.Default.AlarmList = null;
                     File.Delete(StubLog);
                     body();
                 }
@@ -117,10 +118,12 @@ namespace CymeFen.Tests
                 .Invoke(target, new object[] { e });
         }
 
-        /// <summary>Opens menu on control (so it is its SourceControl) and clicks item.</summary>
+        /// <summary>Right-clicks control as the window system does (WM_CONTEXTMENU), then clicks item of the menu that opens.</summary>
         public static void ClickOn(object owner, string menu, Control control, string item)
         {
-            Get<ContextMenuStrip>(owner, menu).Show(control, 1, 1);
+            Message msg = Message.Create(control.Handle, 0x007B, control.Handle, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { msg });
+            Assert.Same(control, Get<ContextMenuStrip>(owner, menu).SourceControl);
             Click(owner, item);
             Get<ContextMenuStrip>(owner, menu).Close();
         }
@@ -146,12 +149,17 @@ namespace CymeFen.Tests
             OnForm(f => f is T, f => answer((T)f));
         }
 
-        /// <summary>Answers the next message box with result; returns a function that tells whether it came.</summary>
-        public static Func<bool> OnMessageBox(DialogResult result)
+        /// <summary>Answers the next message box with result; the function returned gives its text once it came.</summary>
+        public static Func<string> OnMessageBox(DialogResult result)
         {
-            bool seen = false;
-            OnForm(f => f.GetType().Name == "MessageBoxForm", f => { seen = true; f.DialogResult = result; });
-            return () => seen;
+            string text = null;
+            OnForm(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                text = string.Join("\n", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f)));
+                f.DialogResult = result;
+            });
+            return () => text;
         }
 
         /// <summary>Answers the next file dialog with path, or cancels it when path is null.</summary>
