@@ -76,6 +76,10 @@ namespace CymeFen.Tests
         {
             Ui.Run(() =>
             {
+                string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+                foreach (string file in Directory.GetFiles(data, "user.config", SearchOption.AllDirectories))
+                    if (file.Contains("CymeFen.Tests")) File.Delete(file);
+                Properties.Settings.Default.Reload();
                 DeskPad np = Ui.Start();
                 string dir = Folder();
                 SetShortcut(np, "button1", "照片", dir);
