@@ -27,7 +27,9 @@ namespace CymeFen
 
         public void SetParam(shType type, string sn)
         {
-            SetParam(type, GLB.ad.m_AlaList[GLB.ad.IndexOf(sn)]);
+            int i = GLB.ad.IndexOf(sn);
+            // 已到时移出列表的提醒：仍为编辑模式，确定时 Update 找不到它，不改列表
+            SetParam(type, i < 0 ? new ala_st { sn = sn, dt = DateTime.Now } : GLB.ad.m_AlaList[i]);
         }
 
         public void ShowDlg()

@@ -112,6 +112,7 @@ namespace CymeFen
         {
             tmsTop.Text = "总在最前";
             TopMost = Properties.Settings.Default.TopMost;
+            tmsTop.Checked = TopMost;
             try
             {
                 rtxtNote.Text = Properties.Settings.Default.Text;

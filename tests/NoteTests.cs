@@ -124,6 +124,7 @@ namespace CymeFen.Tests
                 Assert.True(Properties.Settings.Default.TopMost);
                 np = Ui.Restart();
                 Assert.True(np.TopMost);
+                Assert.True(Ui.Get<ToolStripMenuItem>(np, "tmsTop").Checked);
                 Ui.Click(np, "tmsTop");
                 Assert.False(np.TopMost);
                 Assert.False(Properties.Settings.Default.TopMost);

@@ -141,6 +141,30 @@ namespace CymeFen.Tests
         }
 
         [Fact]
+        public void EditingAManagerRowWhoseReminderAlreadyFiredKeepsTheProgramAndTheList()
+        {
+            Ui.Run(() =>
+            {
+                DeskPad np = StartWith("甲");
+                GLB.ad.Add(DateTime.Now.AddSeconds(1), "到时");
+                GLB.ad.Sort();
+                Ui.OnModal<AlarmMag>(m =>
+                {
+                    ListView list = Ui.Get<ListView>(m, "listView1");
+                    list.Items[0].Selected = true;
+                    Assert.True(Ui.Until(() => Application.OpenForms.OfType<AlarmRemind>().Any()));
+                    AnswerAlarm(DateTime.Now.AddDays(1), "新", "");
+                    Ui.Click(m, "MagMI_Edit");
+                    Assert.Equal(new[] { "甲" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray());
+                    Ui.Get<Button>(m, "button2").PerformClick();
+                });
+                Ui.Click(np, "totms_Notice_Mag");
+                Assert.Equal(1, GLB.ad.m_UsedCount);
+                Assert.Equal("甲", Slot(np, "alarmT1"));
+            });
+        }
+
+        [Fact]
         public void AReminderWhoseTimeComesOpensAlarmRemindAndLeavesTheList()
         {
             Ui.Run(() =>
