@@ -272,10 +272,14 @@ namespace CymeFen
             Graphics g = Graphics.FromImage(imageBg);
             imageFront.MakeTransparent(Color.Fuchsia);
             g.DrawImage(imageFront, new Point(5, 5));
+            g.Dispose();
+            imageFront.Dispose();
+            Image old = BackgroundImage;
             // BackgroundImageLayout is None, so the bitmap is drawn unscaled from the top-left.
             // The form's BackColor equals its TransparencyKey, so uncovered areas show the
             // desktop.
             BackgroundImage = imageBg;
+            if (old != null) old.Dispose();
         }
 
         #region 快捷菜单
@@ -305,7 +309,8 @@ namespace CymeFen
             Exportfile.Title = "导出便签文本";
             Exportfile.InitialDirectory = Properties.Settings.Default.LastFolder;
             Exportfile.Filter = "文本文档(*.txt)|*.txt";
-            if (Exportfile.ShowDialog() == DialogResult.OK) File.WriteAllText(Exportfile.FileName, rtxtNote.Text);
+            // UTF-8 with a byte order mark, which the import reads back as UTF-8.
+            if (Exportfile.ShowDialog() == DialogResult.OK) File.WriteAllText(Exportfile.FileName, rtxtNote.Text, Encoding.UTF8);
             // A cancelled dialog leaves FileName empty, so the last folder is kept.
             if (!String.IsNullOrEmpty(Exportfile.FileName))
             {
@@ -320,7 +325,7 @@ namespace CymeFen
             Importfile.Title = "导入便签文本";
             Importfile.InitialDirectory = Properties.Settings.Default.LastFolder;
             Importfile.Filter = "文本文档(*.txt)|*.txt";
-            // Imported text is decoded as GB2312.
+            // Imported text is decoded as GB2312 unless it starts with a byte order mark.
             if (Importfile.ShowDialog() == DialogResult.OK) rtxtNote.Text = File.ReadAllText(Importfile.FileName, Encoding.GetEncoding("GB2312"));
             if (!String.IsNullOrEmpty(Importfile.FileName))
             {
@@ -548,8 +553,8 @@ namespace CymeFen
             try
             {
                 // Run entries are named after the file name only. For C:\Tools\Note.exe the value
-                // name is "Note.exe" and its data the full path.
-                reg = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                // name is "Note.exe" and its data the full path. Reading needs no write access.
+                reg = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", false);
                 if (reg == null) return false;
                 // A missing value makes GetValue return null, so ToString throws; the catch then
                 // leaves reg_value empty and the check reads as off.
@@ -592,9 +597,8 @@ namespace CymeFen
 
                 else
                 {
-                    // Turning it off writes the value false instead of deleting it. IsAutoRun then
-                    // sees a string that differs from the path and reports off.
-                    reg.SetValue(exeName, false);
+                    // Turning it off deletes the value, so nothing is started at logon.
+                    reg.DeleteValue(exeName, false);
                 }
             }
             catch (Exception)

@@ -57,11 +57,10 @@ namespace CymeFen
                 Point mousePos = Control.MousePosition;
                 mousePos.Offset(this.mouseOffset.X,
                                 this.mouseOffset.Y);
+                // The form moves with the cursor, so its step is the cursor's travel since the last
+                // event. A drag of more than 120 pixels in all stops Floating_MouseClick.
+                m_MoveDistance += ((long)(Math.Abs(mousePos.X - Location.X) + Math.Abs(mousePos.Y - Location.Y)));
                 this.Location = mousePos;
-                // This adds the grab point's distance from the form corner on every move event,
-                // not the cursor's travel. A grab at (10,15) adds 25 per event, so five events
-                // pass the 120 limit in Floating_MouseClick.
-                m_MoveDistance += ((long)(Math.Abs(mouseOffset.X) + Math.Abs(mouseOffset.Y)));
             }
         }
 

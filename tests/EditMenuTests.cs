@@ -53,6 +53,10 @@ namespace CymeFen.Tests
                 Ui.Click(np, "tmsSave");
                 Assert.Equal("导出的内容", File.ReadAllText(file));
                 Assert.Equal(dir, Properties.Settings.Default.LastFolder);
+                Ui.Get<AlphaBlendTextBox>(np, "rtxtNote").Text = "";
+                Ui.OnFileDialog(file);
+                Ui.Click(np, "tmsLoad");
+                Assert.Equal("导出的内容", Ui.Get<AlphaBlendTextBox>(np, "rtxtNote").Text);
             });
         }
 

@@ -216,6 +216,15 @@ namespace CymeFen.Tests
                 Assert.True(np.Visible);
                 Ui.Raise(flt, "OnMouseClick", click);
                 Assert.False(np.Visible);
+                // A press far from the corner, with move events but no cursor travel, still pins.
+                Point grab = new Point(40, 40);
+                flt.Location = Control.MousePosition - (Size)grab;
+                Ui.Raise(flt, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, grab.X, grab.Y, 0));
+                for (int i = 0; i < 3; i++) Ui.Raise(flt, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, grab.X, grab.Y, 0));
+                Ui.Raise(flt, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, grab.X, grab.Y, 0));
+                Ui.Raise(flt, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, grab.X, grab.Y, 0));
+                Assert.True(np.Visible);
+                Ui.Raise(flt, "OnMouseClick", click);
 
                 Ui.Click(flt, "msi_showUI");
                 Assert.True(np.Visible);
