@@ -217,12 +217,12 @@ namespace CymeFen.Tests
                 Ui.Raise(flt, "OnMouseClick", click);
                 Assert.False(np.Visible);
                 // A press far from the corner, with move events but no cursor travel, still pins.
-                Point grab = new Point(40, 40);
-                flt.Location = Control.MousePosition - (Size)grab;
-                Ui.Raise(flt, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, grab.X, grab.Y, 0));
-                for (int i = 0; i < 3; i++) Ui.Raise(flt, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, grab.X, grab.Y, 0));
-                Ui.Raise(flt, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, grab.X, grab.Y, 0));
-                Ui.Raise(flt, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, grab.X, grab.Y, 0));
+                MouseEventArgs grab = new MouseEventArgs(MouseButtons.Left, 1, 40, 40, 0);
+                flt.Location = Control.MousePosition - new Size(grab.X, grab.Y);
+                Ui.Raise(flt, "OnMouseDown", grab);
+                for (int i = 0; i < 3; i++) Ui.Raise(flt, "OnMouseMove", grab);
+                Ui.Raise(flt, "OnMouseClick", grab);
+                Ui.Raise(flt, "OnMouseUp", grab);
                 Assert.True(np.Visible);
                 Ui.Raise(flt, "OnMouseClick", click);
 
