@@ -72,8 +72,8 @@ namespace CymeFen
 
         private void MagMI_Add_Click(object sender, EventArgs e)
         {
-            AlarmDateTime ad = new AlarmDateTime();
-            ad.ShowDlg();
+            AlarmDateTime adt = new AlarmDateTime();
+            adt.ShowDlg();
             LoadList();
         }
 
@@ -111,9 +111,9 @@ namespace CymeFen
             if (listView1.SelectedItems.Count <= 0) return;
             // Only the first selected row is edited.
             string sel_name = listView1.SelectedItems[0].Name;
-            AlarmDateTime ad = new AlarmDateTime();
-            ad.SetParam(shType.shEdit, sel_name);
-            ad.ShowDlg();
+            AlarmDateTime adt = new AlarmDateTime();
+            adt.SetParam(shType.shEdit, sel_name);
+            adt.ShowDlg();
             LoadList();
         }
 
@@ -129,8 +129,8 @@ namespace CymeFen
 
         private void btn_add_Click(object sender, EventArgs e)
         {
-            AlarmDateTime ad = new AlarmDateTime();
-            ad.ShowDlg();
+            AlarmDateTime adt = new AlarmDateTime();
+            adt.ShowDlg();
             LoadList();
         }
 

@@ -68,7 +68,7 @@ namespace CymeFen
             this.tmsColorBK = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.tms_Notice_Add = new System.Windows.Forms.ToolStripMenuItem();
-            this.totms_Notice_Mag = new System.Windows.Forms.ToolStripMenuItem();
+            this.tms_Notice_Mag = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             this.tms_autoRun = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
@@ -102,7 +102,7 @@ namespace CymeFen
             this.Pic_Add = new System.Windows.Forms.PictureBox();
             this.Pic_Mag = new System.Windows.Forms.PictureBox();
             this.rtxtNote = new ZBobb.AlphaBlendTextBox();
-            this.tmAnthor = new System.Windows.Forms.Timer(this.components);
+            this.tmAnchor = new System.Windows.Forms.Timer(this.components);
             this.button3 = new CymeFen.Utilities.Controls.LabelBtn();
             this.button2 = new CymeFen.Utilities.Controls.LabelBtn();
             this.button1 = new CymeFen.Utilities.Controls.LabelBtn();
@@ -143,7 +143,7 @@ namespace CymeFen
             this.tmsSet,
             this.toolStripMenuItem1,
             this.tms_Notice_Add,
-            this.totms_Notice_Mag,
+            this.tms_Notice_Mag,
             this.toolStripMenuItem2,
             this.tms_autoRun,
             this.toolStripMenuItem3,
@@ -452,12 +452,12 @@ namespace CymeFen
             this.tms_Notice_Add.Text = "添加提醒";
             this.tms_Notice_Add.Click += new System.EventHandler(this.tms_Notice_Add_Click);
             // 
-            // totms_Notice_Mag
+            // tms_Notice_Mag
             // 
-            this.totms_Notice_Mag.Name = "totms_Notice_Mag";
-            this.totms_Notice_Mag.Size = new System.Drawing.Size(152, 22);
-            this.totms_Notice_Mag.Text = "管理提醒";
-            this.totms_Notice_Mag.Click += new System.EventHandler(this.tms_Notice_Mag_Click);
+            this.tms_Notice_Mag.Name = "tms_Notice_Mag";
+            this.tms_Notice_Mag.Size = new System.Drawing.Size(152, 22);
+            this.tms_Notice_Mag.Text = "管理提醒";
+            this.tms_Notice_Mag.Click += new System.EventHandler(this.tms_Notice_Mag_Click);
             // 
             // toolStripMenuItem2
             // 
@@ -648,7 +648,7 @@ namespace CymeFen
             // tmOS
             // 
             this.tmOS.Interval = 5000;
-            this.tmOS.Tick += new System.EventHandler(this.tmOS_Click);
+            this.tmOS.Tick += new System.EventHandler(this.tmOS_Tick);
             // 
             // alarmTSP1
             // 
@@ -761,16 +761,16 @@ namespace CymeFen
             this.rtxtNote.TabStop = false;
             this.rtxtNote.TextChanged += new System.EventHandler(this.rtxtNote_TextChanged);
             // 
-            // tmAnthor
+            // tmAnchor
             // 
-            this.tmAnthor.Interval = 1000;
-            this.tmAnthor.Tick += new System.EventHandler(this.tmAnthor_Tick);
+            this.tmAnchor.Interval = 1000;
+            this.tmAnchor.Tick += new System.EventHandler(this.tmAnchor_Tick);
             // 
             // button3
             // 
             this.button3.BackColor = System.Drawing.Color.Transparent;
             this.button3.BackGroundImage_Hover = global::CymeFen.Properties.Resources.btng2;
-            this.button3.BackGroundImage_Noraml = global::CymeFen.Properties.Resources.btng1;
+            this.button3.BackGroundImage_Normal = global::CymeFen.Properties.Resources.btng1;
             this.button3.ContextMenuStrip = this.cmsBtn;
             this.button3.Image = global::CymeFen.Properties.Resources.btng1;
             this.button3.Location = new System.Drawing.Point(22, 189);
@@ -786,7 +786,7 @@ namespace CymeFen
             // 
             this.button2.BackColor = System.Drawing.Color.Transparent;
             this.button2.BackGroundImage_Hover = global::CymeFen.Properties.Resources.btng2;
-            this.button2.BackGroundImage_Noraml = global::CymeFen.Properties.Resources.btng1;
+            this.button2.BackGroundImage_Normal = global::CymeFen.Properties.Resources.btng1;
             this.button2.ContextMenuStrip = this.cmsBtn;
             this.button2.Image = global::CymeFen.Properties.Resources.btng1;
             this.button2.Location = new System.Drawing.Point(22, 141);
@@ -802,7 +802,7 @@ namespace CymeFen
             // 
             this.button1.BackColor = System.Drawing.Color.Transparent;
             this.button1.BackGroundImage_Hover = global::CymeFen.Properties.Resources.btng2;
-            this.button1.BackGroundImage_Noraml = global::CymeFen.Properties.Resources.btng1;
+            this.button1.BackGroundImage_Normal = global::CymeFen.Properties.Resources.btng1;
             this.button1.ContextMenuStrip = this.cmsBtn;
             this.button1.Image = global::CymeFen.Properties.Resources.btng1;
             this.button1.Location = new System.Drawing.Point(22, 95);

@@ -37,7 +37,7 @@ namespace CymeFen
         private PictureBox Pic_Mag;
         private ToolStripSeparator toolStripSeparator2;
         private AlphaBlendTextBox rtxtNote;
-        private Timer tmAnthor;
+        private Timer tmAnchor;
         private String m_bgPtr = "";
         private String m_fgPtr = "";
         private LabelBtn button1;
@@ -73,7 +73,7 @@ namespace CymeFen
         private ToolStripMenuItem tmsColorBK;
         private ToolStripSeparator toolStripMenuItem1;
         private ToolStripMenuItem tms_Notice_Add;
-        private ToolStripMenuItem totms_Notice_Mag;
+        private ToolStripMenuItem tms_Notice_Mag;
         private ToolStripSeparator toolStripMenuItem3;
         private ToolStripMenuItem tmsTop;
         private ToolStripMenuItem msi_hide;
@@ -142,7 +142,7 @@ namespace CymeFen
             SetAutoRunText();
             //定时器
             tmOS.Start();
-            tmAnthor.Start();
+            tmAnchor.Start();
         }
         /// <summary>
         /// 载入快捷方式
@@ -456,9 +456,9 @@ namespace CymeFen
             // An empty sn marks an unused slot, with nothing to edit.
             if (AlaData.sn == "") return;
 
-            AlarmDateTime asd = new AlarmDateTime();
-            asd.SetParam(shType.shEdit, AlaData);
-            asd.ShowDlg();
+            AlarmDateTime adt = new AlarmDateTime();
+            adt.SetParam(shType.shEdit, AlaData);
+            adt.ShowDlg();
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
             ShowAlarms();
@@ -492,16 +492,16 @@ namespace CymeFen
         }
         private void ami_add_Click(object sender, EventArgs e)
         {
-            AlarmDateTime asd = new AlarmDateTime();
-            asd.ShowDlg();
+            AlarmDateTime adt = new AlarmDateTime();
+            adt.ShowDlg();
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
             ShowAlarms();
         }
         private void ami_mag_Click(object sender, EventArgs e)
         {
-            AlarmMag asd = new AlarmMag();
-            asd.ShowDialog();
+            AlarmMag mag = new AlarmMag();
+            mag.ShowDialog();
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
             ShowAlarms();
@@ -609,8 +609,8 @@ namespace CymeFen
 
         private void tms_Notice_Add_Click(object sender, EventArgs e)
         {
-            AlarmDateTime asd = new AlarmDateTime();
-            asd.ShowDlg();
+            AlarmDateTime adt = new AlarmDateTime();
+            adt.ShowDlg();
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
             ShowAlarms();
@@ -618,8 +618,8 @@ namespace CymeFen
 
         private void tms_Notice_Mag_Click(object sender, EventArgs e)
         {
-            AlarmMag asd = new AlarmMag();
-            asd.ShowDialog();
+            AlarmMag mag = new AlarmMag();
+            mag.ShowDialog();
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
             ShowAlarms();
@@ -627,8 +627,8 @@ namespace CymeFen
 
         private void Pic_Add_Click(object sender, EventArgs e)
         {
-            AlarmDateTime asd = new AlarmDateTime();
-            asd.ShowDlg();
+            AlarmDateTime adt = new AlarmDateTime();
+            adt.ShowDlg();
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
             ShowAlarms();
@@ -636,8 +636,8 @@ namespace CymeFen
 
         private void Pic_Mag_Click(object sender, EventArgs e)
         {
-            AlarmMag asd = new AlarmMag();
-            asd.ShowDialog();
+            AlarmMag mag = new AlarmMag();
+            mag.ShowDialog();
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
             ShowAlarms();
@@ -678,9 +678,9 @@ namespace CymeFen
             }
             else
             {
-                AlarmDateTime asd = new AlarmDateTime();
-                asd.SetParam(shType.shEdit, GLB.ad.m_Ala1);
-                asd.ShowDlg();
+                AlarmDateTime adt = new AlarmDateTime();
+                adt.SetParam(shType.shEdit, GLB.ad.m_Ala1);
+                adt.ShowDlg();
             }
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
@@ -696,9 +696,9 @@ namespace CymeFen
             }
             else
             {
-                AlarmDateTime asd = new AlarmDateTime();
-                asd.SetParam(shType.shEdit, GLB.ad.m_Ala2);
-                asd.ShowDlg();
+                AlarmDateTime adt = new AlarmDateTime();
+                adt.SetParam(shType.shEdit, GLB.ad.m_Ala2);
+                adt.ShowDlg();
             }
             GLB.ad.Sort();
             GLB.ad.GetNextPT();
@@ -805,8 +805,8 @@ namespace CymeFen
             { ci = Convert.ToInt32(cd); }
             catch (Exception)
             { return; }
-            SetShotcut asd = new SetShotcut();
-            asd.ShowDlg(Convert.ToInt32(cd));
+            SetShotcut sct = new SetShotcut();
+            sct.ShowDlg(Convert.ToInt32(cd));
             // Button captions are re-read after the settings change.
             LoadShotCuts();
         }
@@ -827,7 +827,7 @@ namespace CymeFen
         /// Runs every 5 s. Countdowns refresh first. When alarms are reached, one AlarmRemind opens
         /// per entry up to m_AlaReachedCount, then the slots are rebuilt.
         /// </summary>
-        private void tmOS_Click(object sender, EventArgs e)
+        private void tmOS_Tick(object sender, EventArgs e)
         {
             RefreshAlarms();
             if (GLB.ad.CheckReachTime() > 0)
@@ -835,8 +835,8 @@ namespace CymeFen
                 System.Diagnostics.Debug.WriteLine("CheckReachTime");
                 for (int n = 0; n < GLB.ad.m_AlaReachedCount; n++)
                 {
-                    AlarmRemind asd = new AlarmRemind();
-                    asd.ShowDlg(GLB.ad.m_AlaReached[n].dt, GLB.ad.m_AlaReached[n].info);
+                    AlarmRemind remind = new AlarmRemind();
+                    remind.ShowDlg(GLB.ad.m_AlaReached[n].dt, GLB.ad.m_AlaReached[n].info);
                 }
                 GLB.ad.GetNextPT();
                 ShowAlarms();
@@ -912,7 +912,7 @@ namespace CymeFen
             }
         }
 
-        private void tmAnthor_Tick(object sender, EventArgs e)
+        private void tmAnchor_Tick(object sender, EventArgs e)
         {
             // Checked every second. If the right edge passes the primary screen width, X is
             // clamped so the edge lines up. With a 1920 screen and width 271, X becomes 1649. The

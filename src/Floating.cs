@@ -71,12 +71,12 @@ namespace CymeFen
         private void Floating_MouseEnter(object sender, EventArgs e)
         {
             Point umouse = Control.MousePosition;
-            Point fff_loc = GLB.np.Location;
+            Point np_loc = GLB.np.Location;
             // If the cursor is inside the panel, the panel is moved below the cursor by the icon's
             // height plus one pixel.
-            if ((umouse.X >= fff_loc.X) && (umouse.X <= (fff_loc.X + GLB.np.Width)) && (umouse.Y >= fff_loc.Y) && (umouse.Y <= (fff_loc.Y + GLB.np.Height)))
+            if ((umouse.X >= np_loc.X) && (umouse.X <= (np_loc.X + GLB.np.Width)) && (umouse.Y >= np_loc.Y) && (umouse.Y <= (np_loc.Y + GLB.np.Height)))
             {
-                GLB.np.Location = new Point(fff_loc.X, umouse.Y + this.Height + 1);
+                GLB.np.Location = new Point(np_loc.X, umouse.Y + this.Height + 1);
             }
             GLB.np.Show();
         }

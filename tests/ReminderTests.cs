@@ -134,7 +134,7 @@ namespace CymeFen.Tests
                     Assert.Equal(new[] { "丙改", "丁" }, infos());
                     Ui.Get<Button>(m, "button2").PerformClick();
                 });
-                Ui.Click(np, "totms_Notice_Mag");
+                Ui.Click(np, "tms_Notice_Mag");
                 Assert.Equal("丙改", Slot(np, "alarmT1"));
                 Assert.Equal("丁", Slot(np, "alarmT2"));
             });
@@ -158,7 +158,7 @@ namespace CymeFen.Tests
                     Assert.Equal(new[] { "甲" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray());
                     Ui.Get<Button>(m, "button2").PerformClick();
                 });
-                Ui.Click(np, "totms_Notice_Mag");
+                Ui.Click(np, "tms_Notice_Mag");
                 Assert.Equal(1, GLB.ad.m_UsedCount);
                 Assert.Equal("甲", Slot(np, "alarmT1"));
             });

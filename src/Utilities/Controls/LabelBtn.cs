@@ -5,11 +5,11 @@ using System.Windows.Forms;
 namespace CymeFen.Utilities.Controls
 {
     /// <summary>
-    /// 快捷按钮：平时显示 BackGroundImage_Noraml，鼠标经过时显示 BackGroundImage_Hover，文字画在图片上
+    /// 快捷按钮：平时显示 BackGroundImage_Normal，鼠标经过时显示 BackGroundImage_Hover，文字画在图片上
     /// </summary>
     public class LabelBtn : Label
     {
-        public Image BackGroundImage_Noraml { get; set; }
+        public Image BackGroundImage_Normal { get; set; }
         public Image BackGroundImage_Hover { get; set; }
 
         protected override void OnMouseEnter(EventArgs e)
@@ -20,7 +20,7 @@ namespace CymeFen.Utilities.Controls
 
         protected override void OnMouseLeave(EventArgs e)
         {
-            Image = BackGroundImage_Noraml;
+            Image = BackGroundImage_Normal;
             base.OnMouseLeave(e);
         }
     }
