@@ -42,15 +42,11 @@ namespace CymeFen
             for (int i = 0; i < GLB.ad.m_UsedCount; i++)
             {
                 ala_st pt = GLB.ad.m_AlaList[i];
-                DateTime dtm = pt.dt;
-                string name = pt.sn;
-                string info = pt.info;
-
-                string timestr = dtm.ToString("yyyy-MM-dd  HH:mm");
+                string timestr = pt.dt.ToString("yyyy-MM-dd  HH:mm");
                 string dstr = "";
                 // Only the largest non-zero unit is shown and parts are truncated, so 1 day 23
                 // hours reads "1天". A reminder due now or already past gets an empty cell.
-                TimeSpan sp = dtm - DateTime.Now;
+                TimeSpan sp = pt.dt - DateTime.Now;
                 if (sp.Days > 0) dstr = sp.Days.ToString() + "天";
                 else if (sp.Hours > 0) dstr = sp.Hours.ToString() + "小时";
                 else if (sp.Minutes > 0) dstr = sp.Minutes.ToString() + "分钟";
@@ -58,8 +54,8 @@ namespace CymeFen
 
                 // The item key is the reminder's sn. Delete and edit find reminders again through
                 // this key, not by row index.
-                ListViewItem lvi = listView1.Items.Add(name, timestr, 0);
-                lvi.SubItems.Add(info);
+                ListViewItem lvi = listView1.Items.Add(pt.sn, timestr, 0);
+                lvi.SubItems.Add(pt.info);
                 lvi.SubItems.Add(dstr);
             }
         }

@@ -477,12 +477,10 @@ namespace CymeFen
             else
                 return;
             if (AlaData.sn == "") return;
-            // info and sn are copied before the confirmation box, and deletion is keyed by sn.
-            String msg = AlaData.info;
-            String sn = AlaData.sn;
-            if (MessageBox.Show("确认删除? " + msg, "", MessageBoxButtons.OKCancel) == DialogResult.OK) 
+            // Deletion is keyed by sn.
+            if (MessageBox.Show("确认删除? " + AlaData.info, "", MessageBoxButtons.OKCancel) == DialogResult.OK) 
             {
-                GLB.ad.Del(sn);
+                GLB.ad.Del(AlaData.sn);
                 GLB.ad.Sort();
             }
             // Runs after both OK and Cancel, so the display is rebuilt either way.
@@ -806,7 +804,7 @@ namespace CymeFen
             catch (Exception)
             { return; }
             SetShotcut sct = new SetShotcut();
-            sct.ShowDlg(Convert.ToInt32(cd));
+            sct.ShowDlg(ci);
             // Button captions are re-read after the settings change.
             LoadShotCuts();
         }
@@ -819,7 +817,7 @@ namespace CymeFen
             { ci = Convert.ToInt32(cd); }
             catch (Exception)
             { return; }
-            SetShotcut.DelFolderSetting(Convert.ToInt32(cd));
+            SetShotcut.DelFolderSetting(ci);
             LoadShotCuts();
         }
 
@@ -887,9 +885,7 @@ namespace CymeFen
             {
                 // The offset is minus the click point inside the borderless form. A click at
                 // (30,40) with the cursor at (500,300) puts the form at (470,260).
-                int offSetX = -e.X;
-                int offSetY = -e.Y;
-                mouseOffset = new Point(offSetX, offSetY); 
+                mouseOffset = new Point(-e.X, -e.Y); 
                 isMouseDown = true; 
             }
         }

@@ -29,13 +29,9 @@ namespace CymeFen
         {
             if (e.Button == MouseButtons.Left)
             {
-                int xOffset;
-                int yOffset;
                 // Storing the negated press point keeps the grabbed pixel under the cursor. A
                 // press at (10,15) with the cursor at screen (500,300) puts the form at (490,285).
-                xOffset = -e.X;
-                yOffset = -e.Y;
-                this.mouseOffset = new Point(xOffset, yOffset);
+                this.mouseOffset = new Point(-e.X, -e.Y);
                 isMouseDown = true;
                 m_MoveDistance = 0;
             }
@@ -59,7 +55,7 @@ namespace CymeFen
                                 this.mouseOffset.Y);
                 // The form moves with the cursor, so its step is the cursor's travel since the last
                 // event. A drag of more than 120 pixels in all stops Floating_MouseClick.
-                m_MoveDistance += ((long)(Math.Abs(mousePos.X - Location.X) + Math.Abs(mousePos.Y - Location.Y)));
+                m_MoveDistance += Math.Abs(mousePos.X - Location.X) + Math.Abs(mousePos.Y - Location.Y);
                 this.Location = mousePos;
             }
         }
